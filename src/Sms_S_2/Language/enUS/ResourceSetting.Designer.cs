@@ -12,8 +12,7 @@ namespace Sms_S_2.Language.enUS {
         /// </summary>
         public static global::System.Resources.ResourceManager getManager() {
             if (object.ReferenceEquals(resourceMan, null)) {
-                global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Sms_S_2.Language.enUS.LanguageResource", typeof(ResourceSetting).Assembly);
-                resourceMan = temp;
+                resourceMan = new global::System.Resources.ResourceManager("Sms_S_2.Language.enUS.LanguageResource", typeof(ResourceSetting).Assembly);
             }
             return resourceMan;
         }
